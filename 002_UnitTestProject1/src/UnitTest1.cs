@@ -106,5 +106,15 @@ namespace UnitTestProject1
 
 
         }
+
+        [TestMethod]
+        public void GetQuantityForProduct_CheckData_MaterialType()
+        {
+            // Material type 2 loses 0.0012 to defects; with material type 1's 0.003 these would
+            // give 11033 and 2507. An unknown material type must yield -1.
+            Assert.AreEqual(WSUniversalLib.Calculation.GetQuantityForProduct(1, 2, 1, 100, 100), 11013);
+            Assert.AreEqual(WSUniversalLib.Calculation.GetQuantityForProduct(2, 2, 10, 10, 10), 2503);
+            Assert.AreEqual(WSUniversalLib.Calculation.GetQuantityForProduct(1, 3, 2, 1.5f, 2), -1);
+        }
     }
 }
