@@ -1,4 +1,4 @@
-#:project 001_WSUniversalLib
+#:project WSUniversalLib
 
 using System;
 using System.Globalization;
