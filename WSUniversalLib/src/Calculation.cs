@@ -14,11 +14,11 @@ namespace WSUniversalLib
 
             if (materialType == 1)
             {
-                coefficient = (float)0.003;
+                coefficient = 0.003f;
             }
             else if (materialType == 2)
             {
-                coefficient = (float)0.0012;
+                coefficient = 0.0012f;
             }
             else
             {
@@ -32,13 +32,13 @@ namespace WSUniversalLib
                 case 1:
                     // These are float literals widened to double, so the stored value is not
                     // exactly 1.1.
-                    typeCoefficient = (float)1.1;
+                    typeCoefficient = 1.1f;
                     break;
                 case 2:
-                    typeCoefficient = (float)2.5;
+                    typeCoefficient = 2.5f;
                     break;
                 case 3:
-                    typeCoefficient = (float)8.43;
+                    typeCoefficient = 8.43f;
                     break;
                 default:
                     return -1;
